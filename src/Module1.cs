@@ -324,6 +324,27 @@ internal unsafe partial class Module1
         return a;
     }
 
+    [SpecialName]
+    internal static Handle_AIS_InteractiveObject* aam(Handle_AIS_InteractiveObject* a, Handle_AIS_InteractiveObject* aHandle)
+    {
+        aan((Handle_SelectMgr_SelectableObject*)a, (Handle_SelectMgr_SelectableObject*)aHandle);
+        return a;
+    }
+
+    [SpecialName]
+    internal static Handle_SelectMgr_SelectableObject* aan(Handle_SelectMgr_SelectableObject* a, Handle_SelectMgr_SelectableObject* aHandle)
+    {
+        aao((Handle_PrsMgr_PresentableObject*)a, (Handle_PrsMgr_PresentableObject*)aHandle);
+        return a;
+    }
+
+    [SpecialName]
+    internal static Handle_PrsMgr_PresentableObject* aao(Handle_PrsMgr_PresentableObject* a, Handle_PrsMgr_PresentableObject* aHandle)
+    {
+        xk((Handle_MMgt_TShared*)a, (Handle_MMgt_TShared*)aHandle);
+        return a;
+    }
+
     internal static void aaw(Handle_Aspect_Window* a)
     {
         rk((Handle_MMgt_TShared*)a);
@@ -610,6 +631,34 @@ internal unsafe partial class Module1
 
     [SpecialName]
     internal static Handle_TCollection_MapNode* adc(Handle_TCollection_MapNode* a, Handle_TCollection_MapNode* aHandle)
+    {
+        xk((Handle_MMgt_TShared*)a, (Handle_MMgt_TShared*)aHandle);
+        return a;
+    }
+
+    [SpecialName]
+    internal static Handle_TCollection_SeqNode* aib(Handle_TCollection_SeqNode* a, Handle_TCollection_SeqNode* aHandle)
+    {
+        xk((Handle_MMgt_TShared*)a, (Handle_MMgt_TShared*)aHandle);
+        return a;
+    }
+
+    [SpecialName]
+    internal static Handle_Graphic3d_Structure* ahk(Handle_Graphic3d_Structure* a, Handle_Graphic3d_Structure* aHandle)
+    {
+        xk((Handle_MMgt_TShared*)a, (Handle_MMgt_TShared*)aHandle);
+        return a;
+    }
+
+    [SpecialName]
+    internal static Handle_Prs3d_BasicAspect* ajp(Handle_Prs3d_BasicAspect* a, Handle_Prs3d_BasicAspect* aHandle)
+    {
+        xk((Handle_MMgt_TShared*)a, (Handle_MMgt_TShared*)aHandle);
+        return a;
+    }
+
+    [SpecialName]
+    internal static Handle_PrsMgr_PresentationManager* aix(Handle_PrsMgr_PresentationManager* a, Handle_PrsMgr_PresentationManager* aHandle)
     {
         xk((Handle_MMgt_TShared*)a, (Handle_MMgt_TShared*)aHandle);
         return a;

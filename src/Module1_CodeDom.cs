@@ -77,11 +77,25 @@ internal partial class Module1
         return Return4;
     }
 
+    private static unsafe Handle_Standard_Type* fcApplicationOCCType;
+
+    internal static unsafe Handle_Standard_Type* FCApplicationOCC_Type_()
+    {
+        // Made once, so every call returns the same handle address.
+        if (fcApplicationOCCType == null)
+        {
+            fcApplicationOCCType = NewTypeHandle("FCApplicationOCC", (uint)sizeof(FCApplicationOCC),
+                TDocStd_Application_Type_(), CDF_Application_Type_(), CDM_Application_Type_(), Standard_Transient_Type_());
+        }
+
+        return fcApplicationOCCType;
+    }
+
     internal static unsafe uint qt(FCApplicationOCC* a, Handle_Standard_Type* b)
     {
         uint Return5;
-        // Returns 1 when b is the FCApplicationOCC type itself.
-        if (rc((Handle_Standard_Transient*)FCApplicationOCC_Type_(), (Handle_Standard_Transient*)b) == 0 && qt(a, b) == 0U)
+        // Returns 1 when b is the FCApplicationOCC type itself, else asks the base class's IsKind.
+        if (rc((Handle_Standard_Transient*)FCApplicationOCC_Type_(), (Handle_Standard_Transient*)b) == 0 && IsKind((TDocStd_Application*)a, b) == 0U)
         {
             Return5 = 0U;
         }
@@ -811,6 +825,12 @@ internal partial class Module1
         return Return104;
     }
 
+    internal static double sqrt(double Value)
+    {
+        var Return = Math.Sqrt(Value);
+        return Return;
+    }
+
     internal static float ShortRealLast()
     {
         // This is the largest finite single-precision value.
@@ -1193,7 +1213,7 @@ internal partial class Module1
         int Return162;
         // The label counts as set when yv returns a non-null pointer for the node value stored in
         // its first field.
-        if (yv(*(int*)a) != null)
+        if (yv((TDF_LabelNode*)*(int*)a) != null)
         {
             Return162 = 1;
         }
