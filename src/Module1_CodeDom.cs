@@ -53,6 +53,12 @@ internal partial class Module1
         return Return3;
     }
 
+    internal static unsafe void InitFCApplicationOCC(FCApplicationOCC* a)
+    {
+        // FCApplicationOCC adds nothing to its base, so its constructor is the base's.
+        InitApplication((TDocStd_Application*)a);
+    }
+
     internal static unsafe void qc(FCApplicationOCC* a, Handle_TDocStd_Document* aDoc)
     {
     }
@@ -359,6 +365,37 @@ internal partial class Module1
     internal static unsafe void sd(Handle_WNT_Window* a)
     {
         aaw((Handle_Aspect_Window*)a);
+    }
+
+    internal static unsafe void InitOCCViewer(OCCViewer* a)
+    {
+        // Runs on memory the caller allocated: the viewer, view, interactive context, graphic
+        // device and application handles all start out empty, so the view commands do nothing
+        // until InitViewer has run.
+        abu((Handle_V3d_Viewer*)a);
+        abs((Handle_V3d_View*)((long)a + 4L));
+        xj((Handle_AIS_InteractiveContext*)((long)a + 8L));
+        abn((Handle_Graphic3d_WNTGraphicDevice*)((long)a + 12L));
+        px((Handle_FCApplicationOCC*)((long)a + 16L));
+    }
+
+    internal static unsafe void InitViewer(OCCViewer* a)
+    {
+        // A graphic device, a viewer on it, a view of the viewer, an interactive context on the
+        // viewer and the document application, each bound to its handle in the OCCViewer.
+        var device = (Graphic3d_WNTGraphicDevice*)ze((uint)sizeof(Graphic3d_WNTGraphicDevice));
+        InitGraphicDevice(device);
+        abl((Handle_Graphic3d_WNTGraphicDevice*)((long)a + 12L), device);
+        var viewer = (V3d_Viewer*)ze((uint)sizeof(V3d_Viewer));
+        InitV3dViewer(viewer, (Handle_Aspect_GraphicDevice*)((long)a + 12L));
+        abk((Handle_V3d_Viewer*)a, viewer);
+        abd((Handle_V3d_View*)((long)a + 4L), CreateView(viewer));
+        var context = (AIS_InteractiveContext*)ze((uint)sizeof(AIS_InteractiveContext));
+        InitInteractiveContext(context, (Handle_V3d_Viewer*)a);
+        xl((Handle_AIS_InteractiveContext*)((long)a + 8L), context);
+        var application = (FCApplicationOCC*)ze((uint)sizeof(FCApplicationOCC));
+        InitFCApplicationOCC(application);
+        py((Handle_FCApplicationOCC*)((long)a + 16L), application);
     }
 
     internal static unsafe void sh(OCCViewer* a)
