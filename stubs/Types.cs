@@ -83,11 +83,11 @@ internal struct AIS_InteractiveContext
     [FieldOffset(16)] internal int CurrentIndex;
     [FieldOffset(20)] internal int NbViewerUpdates;
     [FieldOffset(24)] internal int NbPicks;
-    [FieldOffset(28)] internal int PickXmin;
-    [FieldOffset(32)] internal int PickYmin;
-    [FieldOffset(36)] internal int PickXmax;
     [FieldOffset(40)] internal Handle_V3d_Viewer Viewer;
-    [FieldOffset(44)] internal int PickYmax;
+    [FieldOffset(44)] internal int PickXmin;
+    [FieldOffset(48)] internal int PickYmin;
+    [FieldOffset(52)] internal int PickXmax;
+    [FieldOffset(56)] internal int PickYmax;
     [FieldOffset(164)] internal int LocalContext;
 }
 [StructLayout(LayoutKind.Sequential, Size = 76)] internal struct Visual3d_ViewMapping { }
