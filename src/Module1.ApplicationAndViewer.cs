@@ -27,30 +27,26 @@ internal partial class Module1
         // py replaces the handle's referent through awk, while the px overloads build the handle
         // through the rg chain.
         awk((Handle_Standard_Transient*)a, ro((Handle_Standard_Transient*)aHandle));
-        var Return0 = a;
-        return Return0;
+        return a;
     }
 
     internal static unsafe Handle_FCApplicationOCC* py(Handle_FCApplicationOCC* a, FCApplicationOCC* anItem)
     {
         awk((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
-        var Return1 = a;
-        return Return1;
+        return a;
     }
 
     internal static unsafe FCApplicationOCC* pz(Handle_FCApplicationOCC* a)
     {
         // The pointer is read without any emptiness test, so an empty handle yields the marker
         // value cast to a pointer, not null. Callers need rj on the handle first.
-        var Return2 = (FCApplicationOCC*)rn((Handle_Standard_Transient*)a);
-        return Return2;
+        return (FCApplicationOCC*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static unsafe FCApplicationOCC* beh(Handle_FCApplicationOCC* a)
     {
         // Does the same as pz, with the same need to test the handle with rj beforehand.
-        var Return3 = (FCApplicationOCC*)rn((Handle_Standard_Transient*)a);
-        return Return3;
+        return (FCApplicationOCC*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static unsafe void InitFCApplicationOCC(FCApplicationOCC* a)
@@ -79,8 +75,7 @@ internal partial class Module1
 
     internal static unsafe Handle_Standard_Type* qs(FCApplicationOCC* a)
     {
-        var Return4 = FCApplicationOCC_Type_();
-        return Return4;
+        return FCApplicationOCC_Type_();
     }
 
     private static unsafe Handle_Standard_Type* fcApplicationOCCType;
@@ -99,19 +94,18 @@ internal partial class Module1
 
     internal static unsafe uint qt(FCApplicationOCC* a, Handle_Standard_Type* b)
     {
-        uint Return5;
+        uint result;
         // Returns 1 when b is the FCApplicationOCC type itself, else asks the base class's IsKind.
         if (rc((Handle_Standard_Transient*)FCApplicationOCC_Type_(), (Handle_Standard_Transient*)b) == 0 && IsKind((TDocStd_Application*)a, b) == 0U)
         {
-            Return5 = 0U;
+            result = 0U;
         }
         else
         {
-            Return5 = 1U;
+            result = 1U;
         }
 
-        var Return6 = Return5;
-        return Return6;
+        return result;
     }
 
     internal static unsafe void qu(Handle_FCApplicationOCC* a)
@@ -122,42 +116,38 @@ internal partial class Module1
     internal static unsafe sbyte* ra(std.runtime_error* a)
     {
         // The string returned is read from byte offset 12 inside the runtime_error object.
-        var Return9 = avw((std.i*)((long)a + 12L));
-        return Return9;
+        return avw((std.i*)((long)a + 12L));
     }
 
 
     internal static unsafe int rc(Handle_Standard_Transient* a, Handle_Standard_Transient* right)
     {
-        int Return10;
+        int result;
         // Compares the stored pointers only. Two handles are equal only when they refer to the
         // same object, and two empty handles are equal because they hold the same marker.
         if (*(int*)a == *(int*)right)
         {
-            Return10 = 1;
+            result = 1;
         }
         else
         {
-            Return10 = 0;
+            result = 0;
         }
 
-        var Return11 = Return10;
-        return Return11;
+        return result;
     }
 
     internal static unsafe Standard_Transient* rd(Handle_Standard_Transient* a)
     {
         // A handle's first four bytes hold the object pointer as an int. This cast and the others
         // like it assume pointers are 32 bits wide.
-        var Return12 = (Standard_Transient*)*(int*)a;
-        return Return12;
+        return (Standard_Transient*)*(int*)a;
     }
 
     internal static unsafe void* re(uint size)
     {
         // Allocation goes through awa, and xi does the same.
-        var Return13 = awa(size);
-        return Return13;
+        return awa(size);
     }
 
     internal static unsafe Handle_Standard_Type* rf(Handle_Standard_Type* a, Standard_Type* anItem)
@@ -168,20 +158,20 @@ internal partial class Module1
 
     internal static unsafe Handle_Standard_Transient* rg(Handle_Standard_Transient* a, Standard_Transient* anItem)
     {
-        Standard_Transient* Item0;
+        Standard_Transient* item;
         if (anItem != null)
         {
-            Item0 = anItem;
+            item = anItem;
         }
         else
         {
             // An empty handle never holds null: passing a null item stores this marker value
             // instead, the same value rj tests for and the parameterless rg writes. Code that
             // reads a handle's pointer must test rj first rather than compare with null.
-            Item0 = (Standard_Transient*)(-16973824);
+            item = (Standard_Transient*)(-16973824);
         }
 
-        *(int*)a = (int)Item0;
+        *(int*)a = (int)item;
         // awb runs only after the new pointer is stored, so it acts on the new referent and not on
         // whatever the handle held before.
         awb(a);
@@ -204,26 +194,24 @@ internal partial class Module1
     internal static unsafe Handle_Standard_Type* ri(Handle_Standard_Type* a, Handle_Standard_Type* aHandle)
     {
         awk((Handle_Standard_Transient*)a, ro((Handle_Standard_Transient*)aHandle));
-        var Return15 = a;
-        return Return15;
+        return a;
     }
 
     internal static unsafe uint rj(Handle_Standard_Transient* a)
     {
-        int Return16;
+        uint result;
         // Returns 1 only for the empty-handle marker. A handle holding any other value, zero
         // included, counts as set.
         if (*(int*)a == -16973824)
         {
-            Return16 = 1;
+            result = 1U;
         }
         else
         {
-            Return16 = 0;
+            result = 0U;
         }
 
-        var Return17 = (uint)Return16;
-        return Return17;
+        return result;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -247,14 +235,12 @@ internal partial class Module1
 
     internal static unsafe Standard_Transient* rn(Handle_Standard_Transient* a)
     {
-        var Return18 = (Standard_Transient*)*(int*)a;
-        return Return18;
+        return (Standard_Transient*)*(int*)a;
     }
 
     internal static unsafe Standard_Transient* ro(Handle_Standard_Transient* a)
     {
-        var Return19 = (Standard_Transient*)*(int*)a;
-        return Return19;
+        return (Standard_Transient*)*(int*)a;
     }
 
     internal static unsafe Handle_TDocStd_Application* rp(Handle_TDocStd_Application* a, TDocStd_Application* anItem)
@@ -419,10 +405,7 @@ internal partial class Module1
 
     internal static unsafe void sj(OCCViewer* a, int aMode)
     {
-        int Return22;
-        int Item0 = (int)bbo(aaz((Handle_AIS_InteractiveContext*)((long)a + 8L)));
         bbn(aaz((Handle_AIS_InteractiveContext*)((long)a + 8L)), (uint)aMode);
-        Return22 = (int)bbo(aaz((Handle_AIS_InteractiveContext*)((long)a + 8L)));
         bbm(aaz((Handle_AIS_InteractiveContext*)((long)a + 8L)), 1U);
     }
 
@@ -534,7 +517,7 @@ internal partial class Module1
     {
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) == 0U)
         {
-            baz(abf((Handle_V3d_View*)((long)a + 4L)), (V3d_TypeOfOrientation)0);
+            baz(abf((Handle_V3d_View*)((long)a + 4L)), V3d_TypeOfOrientation.Xpos);
         }
     }
 
@@ -542,7 +525,7 @@ internal partial class Module1
     {
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) == 0U)
         {
-            baz(abf((Handle_V3d_View*)((long)a + 4L)), (V3d_TypeOfOrientation)2);
+            baz(abf((Handle_V3d_View*)((long)a + 4L)), V3d_TypeOfOrientation.Zpos);
         }
     }
 
@@ -550,7 +533,7 @@ internal partial class Module1
     {
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) == 0U)
         {
-            baz(abf((Handle_V3d_View*)((long)a + 4L)), (V3d_TypeOfOrientation)1);
+            baz(abf((Handle_V3d_View*)((long)a + 4L)), V3d_TypeOfOrientation.Ypos);
         }
     }
 
@@ -558,7 +541,7 @@ internal partial class Module1
     {
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) == 0U)
         {
-            baz(abf((Handle_V3d_View*)((long)a + 4L)), (V3d_TypeOfOrientation)3);
+            baz(abf((Handle_V3d_View*)((long)a + 4L)), V3d_TypeOfOrientation.Xneg);
         }
     }
 
@@ -566,7 +549,7 @@ internal partial class Module1
     {
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) == 0U)
         {
-            baz(abf((Handle_V3d_View*)((long)a + 4L)), (V3d_TypeOfOrientation)4);
+            baz(abf((Handle_V3d_View*)((long)a + 4L)), V3d_TypeOfOrientation.Yneg);
         }
     }
 
@@ -574,7 +557,7 @@ internal partial class Module1
     {
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) == 0U)
         {
-            baz(abf((Handle_V3d_View*)((long)a + 4L)), (V3d_TypeOfOrientation)5);
+            baz(abf((Handle_V3d_View*)((long)a + 4L)), V3d_TypeOfOrientation.Zneg);
         }
     }
 
@@ -582,7 +565,7 @@ internal partial class Module1
     {
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) == 0U)
         {
-            baz(abf((Handle_V3d_View*)((long)a + 4L)), (V3d_TypeOfOrientation)19);
+            baz(abf((Handle_V3d_View*)((long)a + 4L)), V3d_TypeOfOrientation.XposYnegZpos);
         }
     }
 
@@ -598,20 +581,19 @@ internal partial class Module1
 
     internal static unsafe float tf(OCCViewer* a)
     {
-        float Return70;
+        float result;
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) != 0U)
         {
             // -1 is returned when there is no view, so callers can tell that case apart from a
             // real value from baw.
-            Return70 = -1F;
+            result = -1F;
         }
         else
         {
-            Return70 = (float)baw(abf((Handle_V3d_View*)((long)a + 4L)));
+            result = (float)baw(abf((Handle_V3d_View*)((long)a + 4L)));
         }
 
-        var Return71 = Return70;
-        return Return71;
+        return result;
     }
 
     internal static unsafe void tg(OCCViewer* a)
@@ -628,7 +610,7 @@ internal partial class Module1
         {
             // Colour components arrive as 0 to 255 and are scaled to the 0 to 1 range, so an input
             // of 128 becomes about 0.502 and 255 becomes exactly 1.0.
-            bah(abf((Handle_V3d_View*)((long)a + 4L)), (Quantity_TypeOfColor)0, (double)r / 255.0, (double)g / 255.0, (double)b / 255.0);
+            bah(abf((Handle_V3d_View*)((long)a + 4L)), Quantity_TypeOfColor.RGB, r / 255.0, g / 255.0, b / 255.0);
         }
     }
 
@@ -640,8 +622,7 @@ internal partial class Module1
     internal static unsafe float to(OCCViewer* a)
     {
         // Always returns 6.5, whatever viewer is passed.
-        float Return84 = 6.5F;
-        return Return84;
+        return 6.5F;
     }
 
     internal static unsafe void tu(Handle_ShapeSchema* a)
@@ -773,62 +754,40 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool vm(OCCViewer* a, sbyte* filename)
     {
-        byte Return93;
-        bool Return94;
+        bool result;
         // Returns false without writing anything when there is no view. Otherwise the result
         // reflects whether axo reported success.
         if (rj((Handle_Standard_Transient*)((long)a + 4L)) != 0U)
         {
-            Return94 = false;
+            result = false;
         }
         else
         {
             // Runs the same view call as si before the image is written to filename.
             bbv(abf((Handle_V3d_View*)((long)a + 4L)));
-            if (axo(abf((Handle_V3d_View*)((long)a + 4L)), filename, (Image_TypeOfImage)2) != 0U)
-            {
-                Return93 = 1;
-            }
-            else
-            {
-                Return93 = 0;
-            }
-
-            Return94 = Return93 != 0;
+            result = axo(abf((Handle_V3d_View*)((long)a + 4L)), filename, (Image_TypeOfImage)2) != 0U;
         }
 
-        var Return95 = Return94;
-        return Return95;
+        return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool vn(OCCViewer* a)
     {
-        byte Return97;
-        bool Return98;
+        bool result;
         // Returns false when the context handle is empty. Otherwise bas runs first and the result
         // comes from baq.
         if (rj((Handle_Standard_Transient*)((long)a + 8L)) != 0U)
         {
-            Return98 = false;
+            result = false;
         }
         else
         {
             bas(aaz((Handle_AIS_InteractiveContext*)((long)a + 8L)));
-            if (baq(aaz((Handle_AIS_InteractiveContext*)((long)a + 8L))) != 0U)
-            {
-                Return97 = 1;
-            }
-            else
-            {
-                Return97 = 0;
-            }
-
-            Return98 = Return97 != 0;
+            result = baq(aaz((Handle_AIS_InteractiveContext*)((long)a + 8L))) != 0U;
         }
 
-        var Return99 = Return98;
-        return Return99;
+        return result;
     }
 
     internal static unsafe void vt(OCCViewer* a)
@@ -858,44 +817,39 @@ internal partial class Module1
 
     internal static double Abs(double Value)
     {
-        var Return104 = Math.Abs(Value);
-        return Return104;
+        return Math.Abs(Value);
     }
 
     internal static double sqrt(double Value)
     {
-        var Return = Math.Sqrt(Value);
-        return Return;
+        return Math.Sqrt(Value);
     }
 
     internal static float ShortRealLast()
     {
         // This is the largest finite single-precision value.
-        var Return105 = float.MaxValue;
-        return Return105;
+        return float.MaxValue;
     }
 
     internal static unsafe Graphic3d_Structure* wh(Handle_Graphic3d_Structure* a)
     {
-        var Return1076 = (Graphic3d_Structure*)rn((Handle_Standard_Transient*)a);
-        return Return1076;
+        return (Graphic3d_Structure*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static unsafe uint wi(TCollection_BasicMapIterator* a)
     {
-        int Return107;
+        uint result;
         // A nonzero first field means the iterator still has an item to visit.
         if (*(int*)a != 0)
         {
-            Return107 = 1;
+            result = 1U;
         }
         else
         {
-            Return107 = 0;
+            result = 0U;
         }
 
-        var Return108 = (uint)Return107;
-        return Return108;
+        return result;
     }
 
     internal static unsafe void wj(Visual3d_ViewMapping* a)
@@ -912,14 +866,12 @@ internal partial class Module1
     internal static unsafe int wl(TCollection_BasicMap* a)
     {
         // Reads the int stored at byte offset 20 of the map.
-        var Return111 = *(int*)((long)a + 20L);
-        return Return111;
+        return *(int*)((long)a + 20L);
     }
 
     internal static unsafe Visual3d_View* wm(Handle_Visual3d_View* a)
     {
-        var Return112 = (Visual3d_View*)rn((Handle_Standard_Transient*)a);
-        return Return112;
+        return (Visual3d_View*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static unsafe void wn(Graphic3d_MapOfStructure* a)
@@ -929,80 +881,68 @@ internal partial class Module1
 
     internal static unsafe double wo(gp_Pnt* a)
     {
-        var Return115 = wp((gp_XYZ*)a);
-        return Return115;
+        return wp((gp_XYZ*)a);
     }
 
     internal static unsafe double wp(gp_XYZ* a)
     {
         // gp_XYZ stores X at offset 0, Y at offset 8 and Z at offset 16. This reads Z, wr reads Y
         // and wt reads X.
-        var Return1156 = *(double*)((long)a + 16L);
-        return Return1156;
+        return *(double*)((long)a + 16L);
     }
 
     internal static unsafe double wq(gp_Pnt* a)
     {
-        var Return117 = wr((gp_XYZ*)a);
-        return Return117;
+        return wr((gp_XYZ*)a);
     }
 
     internal static unsafe double wr(gp_XYZ* a)
     {
-        var Return1186 = *(double*)((long)a + 8L);
-        return Return1186;
+        return *(double*)((long)a + 8L);
     }
 
     internal static unsafe double ws(gp_Pnt* a)
     {
-        var Return119 = wt((gp_XYZ*)a);
-        return Return119;
+        return wt((gp_XYZ*)a);
     }
 
     internal static unsafe double wt(gp_XYZ* a)
     {
-        var Return1206 = *(double*)a;
-        return Return1206;
+        return *(double*)a;
     }
 
     internal static unsafe double wu(gp_Pnt2d* a)
     {
-        var Return121 = wv((gp_XY*)a);
-        return Return121;
+        return wv((gp_XY*)a);
     }
 
     internal static unsafe double wv(gp_XY* a)
     {
         // gp_XY stores X at offset 0 and Y at offset 8. wv reads X and wx reads Y.
-        var Return1226 = *(double*)a;
-        return Return1226;
+        return *(double*)a;
     }
 
     internal static unsafe double ww(gp_Pnt2d* a)
     {
-        var Return123 = wx((gp_XY*)a);
-        return Return123;
+        return wx((gp_XY*)a);
     }
 
     internal static unsafe double wx(gp_XY* a)
     {
-        var Return1246 = *(double*)((long)a + 8L);
-        return Return1246;
+        return *(double*)((long)a + 8L);
     }
 
     internal static unsafe gp_Pnt* wy(gp_Pnt* a, double U, double V, gp_Pln* Pl)
     {
         // The point is computed from the U and V parameters in the plane's own coordinate system.
         awz(a, U, V, wz(Pl));
-        var Return125 = a;
-        return Return125;
+        return a;
     }
 
     internal static unsafe gp_Ax3* wz(gp_Pln* a)
     {
         // The plane is reinterpreted in place as its leading gp_Ax3, with no copy.
-        var Return126 = (gp_Ax3*)a;
-        return Return126;
+        return (gp_Ax3*)a;
     }
 
     internal static unsafe gp_Pnt* xa(gp_Pnt* a, double Xp, double Yp, double Zp)
@@ -1029,15 +969,13 @@ internal partial class Module1
 
     internal static double xd()
     {
-        var Return129 = RealSmall();
-        return Return129;
+        return RealSmall();
     }
 
     internal static double RealSmall()
     {
         // This is the smallest positive normalised double.
-        var Return130 = 2.2250738585072014E-308;
-        return Return130;
+        return 2.2250738585072014E-308;
     }
 
     internal static unsafe void xe(gp_XYZ* a, double X)
@@ -1057,8 +995,7 @@ internal partial class Module1
 
     internal static unsafe void* xi(uint size)
     {
-        var Return133 = awa(size);
-        return Return133;
+        return awa(size);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -1078,24 +1015,21 @@ internal partial class Module1
     internal static unsafe Handle_AIS_InteractiveContext* xl(Handle_AIS_InteractiveContext* a, Handle_AIS_InteractiveContext* aHandle)
     {
         awk((Handle_Standard_Transient*)a, ro((Handle_Standard_Transient*)aHandle));
-        var Return136 = a;
-        return Return136;
+        return a;
     }
 
     internal static unsafe Handle_V3d_Viewer* xm(AIS_InteractiveContext* a)
     {
         // Returns the address of the viewer handle inside the context at offset 40, so writes
         // through it change the context's own handle.
-        var Return137 = (Handle_V3d_Viewer*)((long)a + 40L);
-        return Return137;
+        return (Handle_V3d_Viewer*)((long)a + 40L);
     }
 
     internal static unsafe uint xn(TopoDS_Shape* a)
     {
         // A shape counts as null when the handle at its start is empty, so this returns rj's 1 or
         // 0 for that handle.
-        var Return138 = rj((Handle_Standard_Transient*)a);
-        return Return138;
+        return rj((Handle_Standard_Transient*)a);
     }
 
     internal static unsafe Handle_TopoDS_TCompound* xp(Handle_TopoDS_TCompound* a, TopoDS_TCompound* anItem)
@@ -1208,58 +1142,53 @@ internal partial class Module1
 
     internal static unsafe AIS_Shape* yq(Handle_AIS_Shape* a)
     {
-        var Return157 = (AIS_Shape*)rn((Handle_Standard_Transient*)a);
-        return Return157;
+        return (AIS_Shape*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static unsafe TopoDS_Shape* yr(AIS_Shape* a)
     {
         // The shape lives inside the AIS_Shape at byte offset 208, and the returned pointer
         // aliases it.
-        var Return158 = (TopoDS_Shape*)((long)a + 208L);
-        return Return158;
+        return (TopoDS_Shape*)((long)a + 208L);
     }
 
     internal static unsafe TDF_Label* ys(TDF_ChildIterator* a, TDF_Label* b)
     {
         // Fills b from the iterator's current node and returns b itself.
         ayp(b, (TDF_LabelNode**)a);
-        var Return159 = b;
-        return Return159;
+        return b;
     }
 
     internal static unsafe uint yt(TDF_ChildIterator* a)
     {
-        int Return160;
+        uint result;
         // As with wi, a nonzero first field means there is a current child label.
         if (*(int*)a != 0)
         {
-            Return160 = 1;
+            result = 1U;
         }
         else
         {
-            Return160 = 0;
+            result = 0U;
         }
 
-        var Return161 = (uint)Return160;
-        return Return161;
+        return result;
     }
 
     internal static unsafe uint yu(TDF_Label* a)
     {
-        int Return162;
+        uint result;
         // The label counts as set when yv returns a non-null pointer for the node value stored in
         // its first field.
         if (yv((TDF_LabelNode*)*(int*)a) != null)
         {
-            Return162 = 1;
+            result = 1U;
         }
         else
         {
-            Return162 = 0;
+            result = 0U;
         }
 
-        var Return163 = (uint)Return162;
-        return Return163;
+        return result;
     }
 }

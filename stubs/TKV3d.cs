@@ -175,12 +175,6 @@ internal unsafe partial class Module1
 
     private static byte ToByte(float component) => (byte)Math.Round(component * 255.0);
 
-    // DisplayMode
-    internal static uint bbo(AIS_InteractiveContext* a)
-    {
-        return (uint)a->DisplayMode;
-    }
-
     // SetDisplayMode
     internal static void bbn(AIS_InteractiveContext* a, uint mode)
     {
