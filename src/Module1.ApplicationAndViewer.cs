@@ -116,7 +116,7 @@ internal partial class Module1
     internal static unsafe sbyte* ra(std.runtime_error* a)
     {
         // The string returned is read from byte offset 12 inside the runtime_error object.
-        return avw((std.i*)((long)a + 12L));
+        return avw((std.basic_string*)((long)a + 12L));
     }
 
 

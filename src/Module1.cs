@@ -556,7 +556,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static sbyte* acc(std.logic_error* a)
     {
-        sbyte* b = avw((std.i*)((long)a + 12));
+        sbyte* b = avw((std.basic_string*)((long)a + 12));
         return b;
     }
 
@@ -588,7 +588,7 @@ internal unsafe partial class Module1
         return a;
     }
 
-    internal static void acv(Standard_Type* a, std.bz* s)
+    internal static void acv(Standard_Type* a, std.basic_ostream* s)
     {
         bdq(a, s);
     }

@@ -136,12 +136,12 @@ internal unsafe partial class Module1
     }
 
     // Prints the type's name into the stream.
-    internal static void bdq(Standard_Type* a, std.bz* s)
+    internal static void bdq(Standard_Type* a, std.basic_ostream* s)
     {
         ((TextWriter)GCHandle.FromIntPtr(s->Writer).Target).Write(Marshal.PtrToStringAnsi((IntPtr)a->Name));
     }
 
-    internal static sbyte* avw(std.i* a)
+    internal static sbyte* avw(std.basic_string* a)
     {
         return a->Chars;
     }

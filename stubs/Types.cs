@@ -130,11 +130,11 @@ internal enum Graphic3d_NameOfMaterial { }
 namespace std
 {
     // A string: the address of its NUL-terminated chars.
-    internal unsafe struct i { internal sbyte* Chars; }
+    internal unsafe struct basic_string { internal sbyte* Chars; }
     // The message string at +12.
     [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct logic_error { }
     [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct runtime_error { }
     // An output stream: a GCHandle to the TextWriter it writes to.
-    internal struct bz { internal IntPtr Writer; }
+    internal struct basic_ostream { internal IntPtr Writer; }
     internal struct _Iterator_base { internal uint First, Second; }
 }

@@ -7,11 +7,11 @@ public unsafe class ErrorTests
     [Fact]
     public void ErrorsGiveTheirMessage()
     {
-        var chars = (sbyte*)Native.New<std.i>();
+        var chars = (sbyte*)Native.New<std.basic_string>();
         var logic = Native.New<std.logic_error>();
         var runtime = Native.New<std.runtime_error>();
-        ((std.i*)((long)logic + 12))->Chars = chars;
-        ((std.i*)((long)runtime + 12))->Chars = chars + 1;
+        ((std.basic_string*)((long)logic + 12))->Chars = chars;
+        ((std.basic_string*)((long)runtime + 12))->Chars = chars + 1;
         Assert.True(Module1.acc(logic) == chars);
         Assert.True(Module1.ra(runtime) == chars + 1);
     }
@@ -39,7 +39,7 @@ public unsafe class ErrorTests
     {
         var writer = new StringWriter();
         var handle = GCHandle.Alloc(writer);
-        var stream = Native.New<std.bz>();
+        var stream = Native.New<std.basic_ostream>();
         stream->Writer = GCHandle.ToIntPtr(handle);
         Module1.acv((Standard_Type*)Module1.rn((Handle_Standard_Transient*)Module1.FCApplicationOCC_Type_()), stream);
         handle.Free();
@@ -52,7 +52,7 @@ public unsafe class ErrorTests
         var ascii = Native.New<TCollection_AsciiString>();
         var error = Native.New<OSD_Error>();
         var extended = Native.New<TCollection_ExtendedString>();
-        ascii->Chars = error->Message.Chars = (sbyte*)Native.New<std.i>();
+        ascii->Chars = error->Message.Chars = (sbyte*)Native.New<std.basic_string>();
         ascii->Length = error->Message.Length = extended->Length = 3;
         Module1.aah(ascii);
         Module1.wb(error);
