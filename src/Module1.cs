@@ -7,8 +7,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static TDF_LabelNode* yv(TDF_LabelNode* a)
     {
-        TDF_LabelNode* b = *(TDF_LabelNode**)((long)a + 8);
-        return b;
+        return *(TDF_LabelNode**)((long)a + 8);
     }
 
     /// <summary>
@@ -69,8 +68,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static XCAFDoc_ShapeTool* zb(Handle_XCAFDoc_ShapeTool* a)
     {
-        XCAFDoc_ShapeTool* b = (XCAFDoc_ShapeTool*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (XCAFDoc_ShapeTool*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static TDF_LabelSequence* zc(TDF_LabelSequence* a)
@@ -90,8 +88,7 @@ internal unsafe partial class Module1
 
     internal static TDocStd_Document* zf(Handle_TDocStd_Document* a)
     {
-        TDocStd_Document* b = (TDocStd_Document*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (TDocStd_Document*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static void zj(TColStd_SequenceOfTransient* a)
@@ -135,14 +132,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint zw(Handle_Standard_Persistent* a)
     {
-        uint b = (*(int*)a == -16973824) ? 1u : 0u;
-        return b;
+        return (*(int*)a == -16973824) ? 1u : 0u;
     }
 
     internal static Storage_Root* zx(Handle_Storage_Root* a)
     {
-        Storage_Root* b = (Storage_Root*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (Storage_Root*)rn((Handle_Standard_Transient*)a);
     }
 
     [SpecialName]
@@ -154,8 +149,7 @@ internal unsafe partial class Module1
 
     internal static Storage_HSeqOfRoot* zz(Handle_Storage_HSeqOfRoot* a)
     {
-        Storage_HSeqOfRoot* b = (Storage_HSeqOfRoot*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (Storage_HSeqOfRoot*)rn((Handle_Standard_Transient*)a);
     }
 
     /// <summary>
@@ -164,8 +158,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int aaa(Storage_HSeqOfRoot* a)
     {
-        int b = aab((TCollection_BaseSequence*)((long)a + 8));
-        return b;
+        return aab((TCollection_BaseSequence*)((long)a + 8));
     }
 
     /// <summary>
@@ -174,8 +167,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int aab(TCollection_BaseSequence* a)
     {
-        int b = *(int*)((long)a + 16);
-        return b;
+        return *(int*)((long)a + 16);
     }
 
     internal static void aac(Handle_Storage_HSeqOfRoot* a)
@@ -185,14 +177,12 @@ internal unsafe partial class Module1
 
     internal static Storage_Data* aad(Handle_Storage_Data* a)
     {
-        Storage_Data* b = (Storage_Data*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (Storage_Data*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static ShapeSchema* aae(Handle_ShapeSchema* a)
     {
-        ShapeSchema* b = (ShapeSchema*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (ShapeSchema*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static Handle_ShapeSchema* aaf(Handle_ShapeSchema* a, ShapeSchema* anItem)
@@ -214,14 +204,12 @@ internal unsafe partial class Module1
 
     internal static Quantity_Color* aai(Quantity_Color* a, Quantity_Color* Other)
     {
-        Quantity_Color* b = bal(a, Other);
-        return b;
+        return bal(a, Other);
     }
 
     internal static AIS_InteractiveObject* aaj(Handle_AIS_InteractiveObject* a)
     {
-        AIS_InteractiveObject* b = (AIS_InteractiveObject*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (AIS_InteractiveObject*)rn((Handle_Standard_Transient*)a);
     }
 
     /// <summary>
@@ -229,8 +217,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint aak(AIS_InteractiveObject* a)
     {
-        uint b = (*(uint*)((long)a + 148));
-        return b;
+        return *(uint*)((long)a + 148);
     }
 
     /// <summary>
@@ -240,8 +227,7 @@ internal unsafe partial class Module1
     internal static Handle_AIS_InteractiveObject* aal(Handle_AIS_InteractiveObject* a, Handle_AIS_InteractiveObject* aHandle)
     {
         awk((Handle_Standard_Transient*)a, ro((Handle_Standard_Transient*)aHandle));
-        Handle_AIS_InteractiveObject* b = a;
-        return b;
+        return a;
     }
 
     internal static Handle_AIS_InteractiveObject* aam(Handle_AIS_InteractiveObject* a)
@@ -277,8 +263,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint aar(AIS_InteractiveContext* a)
     {
-        uint b = (*(int*)((long)a + 164) != 0) ? 1u : 0u;
-        return b;
+        return (*(int*)((long)a + 164) != 0) ? 1u : 0u;
     }
 
     internal static void aas(Handle_Message_ProgressIndicator* a)
@@ -352,27 +337,23 @@ internal unsafe partial class Module1
 
     internal static XCAFApp_Application* aax(Handle_XCAFApp_Application* a)
     {
-        XCAFApp_Application* b = (XCAFApp_Application*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (XCAFApp_Application*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static Handle_XCAFApp_Application* aay(Handle_XCAFApp_Application* a, Handle_XCAFApp_Application* aHandle)
     {
         awk((Handle_Standard_Transient*)a, ro((Handle_Standard_Transient*)aHandle));
-        Handle_XCAFApp_Application* b = a;
-        return b;
+        return a;
     }
 
     internal static AIS_InteractiveContext* aaz(Handle_AIS_InteractiveContext* a)
     {
-        AIS_InteractiveContext* b = (AIS_InteractiveContext*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (AIS_InteractiveContext*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static WNT_Window* aba(Handle_WNT_Window* a)
     {
-        WNT_Window* b = (WNT_Window*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (WNT_Window*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static Handle_WNT_Window* abb(Handle_WNT_Window* a, WNT_Window* anItem)
@@ -390,20 +371,17 @@ internal unsafe partial class Module1
     internal static Handle_V3d_View* abd(Handle_V3d_View* a, Handle_V3d_View* aHandle)
     {
         awk((Handle_Standard_Transient*)a, ro((Handle_Standard_Transient*)aHandle));
-        Handle_V3d_View* b = a;
-        return b;
+        return a;
     }
 
     internal static V3d_Viewer* abe(Handle_V3d_Viewer* a)
     {
-        V3d_Viewer* b = (V3d_Viewer*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (V3d_Viewer*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static V3d_View* abf(Handle_V3d_View* a)
     {
-        V3d_View* b = (V3d_View*)rn((Handle_Standard_Transient*)a);
-        return b;
+        return (V3d_View*)rn((Handle_Standard_Transient*)a);
     }
 
     internal static void abg(Handle_CDM_Document* a)
@@ -433,29 +411,25 @@ internal unsafe partial class Module1
     internal static Handle_AIS_InteractiveContext* xl(Handle_AIS_InteractiveContext* a, AIS_InteractiveContext* anItem)
     {
         awk((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
-        Handle_AIS_InteractiveContext* b = a;
-        return b;
+        return a;
     }
 
     internal static Handle_V3d_View* abd(Handle_V3d_View* a, V3d_View* anItem)
     {
         awk((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
-        Handle_V3d_View* b = a;
-        return b;
+        return a;
     }
 
     internal static Handle_V3d_Viewer* abk(Handle_V3d_Viewer* a, V3d_Viewer* anItem)
     {
         awk((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
-        Handle_V3d_Viewer* b = a;
-        return b;
+        return a;
     }
 
     internal static Handle_Graphic3d_WNTGraphicDevice* abl(Handle_Graphic3d_WNTGraphicDevice* a, Graphic3d_WNTGraphicDevice* anItem)
     {
         awk((Handle_Standard_Transient*)a, (Standard_Transient*)anItem);
-        Handle_Graphic3d_WNTGraphicDevice* b = a;
-        return b;
+        return a;
     }
 
     internal static Handle_TDocStd_Document* yy(Handle_TDocStd_Document* a)
@@ -556,8 +530,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static sbyte* acc(std.logic_error* a)
     {
-        sbyte* b = avw((std.basic_string*)((long)a + 12));
-        return b;
+        return avw((std.basic_string*)((long)a + 12));
     }
 
     /// <summary>
@@ -577,8 +550,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int act(Standard_Transient* a)
     {
-        int b = *(int*)((long)a + 4);
-        return b;
+        return *(int*)((long)a + 4);
     }
 
     [SpecialName]
@@ -897,7 +869,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static gp_Mat* aeb(gp_Mat* a, double a11, double a12, double a13, double a21, double a22, double a23, double a31, double a32, double a33)
     {
-        void* b = (void*)a;
+        void* b = a;
         *(double*)b = a11;
         *(double*)((long)b + 8) = a12;
         *(double*)((long)b + 16) = a13;
@@ -917,8 +889,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double aec(gp_XYZ* a)
     {
-        double b = sqrt(*(double*)a * *(double*)a + *(double*)((long)a + 8) * *(double*)((long)a + 8) + *(double*)((long)a + 16) * *(double*)((long)a + 16));
-        return b;
+        return sqrt(*(double*)a * *(double*)a + *(double*)((long)a + 8) * *(double*)((long)a + 8) + *(double*)((long)a + 16) * *(double*)((long)a + 16));
     }
 
     internal static void aed(gp_XYZ* a, gp_XYZ* Other)
@@ -978,8 +949,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double aeh(gp_XYZ* a, gp_XYZ* Other)
     {
-        double b = *(double*)a * *(double*)Other + *(double*)((long)a + 8) * *(double*)((long)Other + 8) + *(double*)((long)a + 16) * *(double*)((long)Other + 16);
-        return b;
+        return *(double*)a * *(double*)Other + *(double*)((long)a + 8) * *(double*)((long)Other + 8) + *(double*)((long)a + 16) * *(double*)((long)Other + 16);
     }
 
     /// <summary>
